@@ -187,7 +187,6 @@ namespace Note
             this.Name = "Main";
             this.Opacity = 0.9D;
             this.ShowInTaskbar = false;
-            this.WindowState = System.Windows.Forms.FormWindowState.Minimized;
             this.Load += new System.EventHandler(this.Main_Load);
             this.MouseHover += new System.EventHandler(this.Main_MouseHover);
             this.mnuMenu.ResumeLayout(false);
