@@ -473,10 +473,10 @@ namespace Note
                 xDowork.AppendChild(settingsElem);
                 xDowork.Save(AppDomain.CurrentDomain.BaseDirectory + "AllSettings.set");
 
+                resetSettings = xDowork.SelectSingleNode("descendant::settings");
                 DialogResult applyAll = MessageBox.Show(this,"Apply to open notes also.","Settings",MessageBoxButtons.YesNo,MessageBoxIcon.Question,MessageBoxDefaultButton.Button2);
                 if (applyAll == DialogResult.Yes)
                 {
-                    resetSettings = xDowork.SelectSingleNode("descendant::settings");
                     foreach (string item in htNotes.Keys)
                     {
                         frmTasks theForm = htNotes[item] as frmTasks;
