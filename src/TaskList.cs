@@ -14,7 +14,6 @@ namespace Note {
 
         public TaskList() {
             InitializeComponent();
-            SizeToRows();
         }
 
         /// <summary>

@@ -6,21 +6,19 @@ using Xunit;
 
 namespace Note.Tests {
     public class MainTests : NoteTest {
-        const string Open1 = "11111111-1111-1111-1111-111111111111";
-        const string Done2 = "22222222-2222-2222-2222-222222222222";
 
         [Fact]
         public void StartShowsAboutOpensNotesNotDoneAndListsAll() {
-            Start("<notes>" + Note(Open1, "Open note", false) + Note(Done2, "Done note", true) + "</notes>");
+            Start("<notes>" + Note(Id, "Open note", false) + Note(Id2, "Done note", true) + "</notes>");
 
             Assert.Single(Open<About>());
             Assert.True(main.Visible);
-            Assert.Equal(Open1, Open<frmTasks>().Single().Tag);
+            Assert.Equal(Id, Open<frmTasks>().Single().Tag);
             TaskList list = List();
             Assert.Equal(2, list.Controls.Count);
-            Assert.Equal("Done note", list.Controls[Done2].Controls["lblHeader"].Text);
-            Assert.True(((CheckBox)list.Controls[Done2].Controls["ckDone"]).Checked);
-            Assert.False(((CheckBox)list.Controls[Open1].Controls["ckDone"]).Checked);
+            Assert.Equal("Done note", list.Controls[Id2].Controls["lblHeader"].Text);
+            Assert.True(((CheckBox)list.Controls[Id2].Controls["ckDone"]).Checked);
+            Assert.False(((CheckBox)list.Controls[Id].Controls["ckDone"]).Checked);
         }
 
         [Fact]
@@ -40,7 +38,7 @@ namespace Note.Tests {
 
         [Fact]
         public void ExitClosesEveryNoteThenTheProgram() {
-            Start("<notes>" + Note(Open1, "One", false) + Note(Done2, "Two", false) + "</notes>");
+            Start("<notes>" + Note(Id, "One", false) + Note(Id2, "Two", false) + "</notes>");
             Assert.Equal(2, Open<frmTasks>().Length);
 
             Menu("mnuExit");
@@ -48,7 +46,7 @@ namespace Note.Tests {
 
             Assert.Empty(Open<frmTasks>());
             Assert.True(main.IsDisposed);
-            Assert.NotNull(SavedNote(Open1));
+            Assert.NotNull(SavedNote(Id));
         }
 
         [Fact]

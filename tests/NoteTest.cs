@@ -36,6 +36,8 @@ namespace Note.Tests {
     [Collection("Desktop")]
     public abstract class NoteTest : IDisposable {
         protected static readonly string Dir = AppDomain.CurrentDomain.BaseDirectory;
+        protected const string Id = "11111111-1111-1111-1111-111111111111";
+        protected const string Id2 = "22222222-2222-2222-2222-222222222222";
         protected Main main;
 
         protected static string Note(string id, string content, bool done, string more = "") {

@@ -6,7 +6,6 @@ using Xunit;
 
 namespace Note.Tests {
     public class ReminderTests : NoteTest {
-        const string Id = "11111111-1111-1111-1111-111111111111";
 
         frmTasks StartOneNote(string more = "") {
             Start("<notes>" + Note(Id, "x", false, more) + "</notes>");

@@ -9,7 +9,6 @@ using Xunit;
 
 namespace Note.Tests {
     public class frmTasksTests : NoteTest {
-        const string Id = "11111111-1111-1111-1111-111111111111";
         const string Yellow = "<settings><backColor>-256</backColor><fontColor>-16776961</fontColor><fontName>Tahoma</fontName>"
             + "<fontSize>12</fontSize><fontStyle>Bold</fontStyle><trans>0.7</trans></settings>";
 
