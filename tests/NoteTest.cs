@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -39,6 +40,7 @@ namespace Note.Tests {
         protected const string Id = "11111111-1111-1111-1111-111111111111";
         protected const string Id2 = "22222222-2222-2222-2222-222222222222";
         protected Main main;
+        readonly List<EventHandler> waiting = new List<EventHandler>();
 
         protected static string Note(string id, string content, bool done, string more = "") {
             return "<note><content>" + content + "</content><noteID>" + id + "</noteID><done>" + done + "</done>" + more + "</note>";
@@ -102,16 +104,21 @@ namespace Note.Tests {
             return Open<TaskList>().Single();
         }
 
-        /// <summary>Acts on the next modal dialog that matches, once it runs.</summary>
-        protected static void WhenShown(Func<Form, bool> match, Action<Form> act) {
+        /// <summary>
+        /// Acts on the next modal dialog that matches, once it runs; a form already open now is not
+        /// it. What a test leaves waiting is dropped when it ends.
+        /// </summary>
+        protected void WhenShown(Func<Form, bool> match, Action<Form> act) {
+            Form[] before = Open<Form>();
             EventHandler handler = null;
             handler = delegate {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && match(f));
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && !before.Contains(f) && match(f));
                 if (dialog != null) {
                     Application.Idle -= handler;
                     act(dialog);
                 }
             };
+            waiting.Add(handler);
             Application.Idle += handler;
         }
 
@@ -122,6 +129,8 @@ namespace Note.Tests {
         }
 
         public void Dispose() {
+            foreach (EventHandler handler in waiting)
+                Application.Idle -= handler;
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Dispose();
             File.Delete(Dir + "notes.set");
