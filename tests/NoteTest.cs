@@ -128,11 +128,18 @@ namespace Note.Tests {
             return doc.SelectSingleNode("//note[noteID='" + id + "']");
         }
 
+        /// <summary>
+        /// Mono frees GDI+ objects on its finalizer thread, and its GDI+ is not safe to use from two
+        /// threads at once: garbage is collected here, between tests, and the nursery that
+        /// Note.Tests.runsettings sets holds a whole test.
+        /// </summary>
         public void Dispose() {
             foreach (EventHandler handler in waiting)
                 Application.Idle -= handler;
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Dispose();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
             File.Delete(Dir + "notes.set");
             File.Delete(Dir + "AllSettings.set");
         }
