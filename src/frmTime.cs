@@ -116,6 +116,9 @@ namespace Note {
             lblFontColor.ForeColor = cFontColor;
             if (selectedfont == null)
                 selectedfont = this.Font;
+            // Ok takes the font dialog's font, and Select Font its colour, so it starts from the caller's.
+            font.Font = selectedfont;
+            font.Color = cFontColor;
             lblFontName.Text = selectedfont.Name;
             lblSize.Text = selectedfont.Size.ToString();
             lblStyle.Text = selectedfont.Style.ToString();

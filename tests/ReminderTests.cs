@@ -19,9 +19,11 @@ namespace Note.Tests {
 
         [Fact]
         public void OkKeepsLookAndAlwaysOnTopInTheNoteAndItsElement() {
-            frmTasks note = StartOneNote();
+            frmTasks note = StartOneNote("<fontName>DejaVu Serif</fontName><fontSize>14</fontSize><fontStyle>Bold</fontStyle><fontColor>-65536</fontColor>");
             OpenSetting(note, dialog => {
                 Assert.EndsWith("Set Reminder", dialog.Text);
+                WhenShown(f => f.Text == "Font", f => f.AcceptButton.PerformClick());
+                Find<Button>(dialog, "btnFont").PerformClick();
                 Find<Button>(dialog, "btnBackColor").BackColor = Color.LightBlue;
                 Find<TrackBar>(dialog, "trackTrans").Value = 8;
                 Find<CheckBox>(dialog, "ckTop").Checked = true;
@@ -34,6 +36,9 @@ namespace Note.Tests {
             Assert.Equal("True", SavedNote(Id)["top"].InnerText);
             Assert.Equal(Color.LightBlue.ToArgb().ToString(), SavedNote(Id)["backColor"].InnerText);
             Assert.Equal("False", SavedNote(Id)["remindMe"].InnerText);
+            Assert.Equal("14", SavedNote(Id)["fontSize"].InnerText);
+            Assert.Equal("Bold", SavedNote(Id)["fontStyle"].InnerText);
+            Assert.Equal("-65536", SavedNote(Id)["fontColor"].InnerText);
 
             note.Close();
             Raise(List().Controls[Id].Controls["lblHeader"], "OnClick", EventArgs.Empty);
