@@ -403,6 +403,7 @@ namespace Note
         private void mnuSetting_Click(object sender, EventArgs e)
         {
             frmTime settingForm = new frmTime(true);
+            Font f = null;
             if (File.Exists(AppDomain.CurrentDomain.BaseDirectory + "AllSettings.set"))
             {
                 XmlDocument xDowork = new XmlDocument();
@@ -438,7 +439,7 @@ namespace Note
                 {
                     fontstyle = (FontStyle)FontStyle.Parse(typeof(FontStyle), fontStyleNode.InnerText, false);
                 }
-                Font f = new Font(fontName, fontSize, fontstyle);
+                f = new Font(fontName, fontSize, fontstyle);
                 settingForm.NoteFont = f;
 
                 XmlNode tranNode = xDowork.SelectSingleNode("descendant::trans");
@@ -484,6 +485,9 @@ namespace Note
                     }
                 }
             }
+            settingForm.Dispose();
+            if (f != null)
+                f.Dispose();
         }
 
         private void QCNoteSystemTray_MouseDoubleClick(object sender, MouseEventArgs e)

@@ -144,6 +144,7 @@ namespace Note {
                 Save();
                 ApplySettings();
             }
+            settingForm.Dispose();
         }
 
         /// <summary>
