@@ -123,9 +123,9 @@ namespace Note
 
             if(File.Exists(AppDomain.CurrentDomain.BaseDirectory + "AllSettings.set"))
             {
-                XmlDocument xDowork = new XmlDocument();
-                xDowork.Load(AppDomain.CurrentDomain.BaseDirectory + "AllSettings.set");
-                resetSettings = xDowork.SelectSingleNode("descendant::settings");
+                XmlDocument xSettings = new XmlDocument();
+                xSettings.Load(AppDomain.CurrentDomain.BaseDirectory + "AllSettings.set");
+                resetSettings = xSettings.SelectSingleNode("descendant::settings");
             }
 
             if (File.Exists(AppDomain.CurrentDomain.BaseDirectory + "notes.set"))
@@ -406,16 +406,16 @@ namespace Note
             Font f = null;
             if (File.Exists(AppDomain.CurrentDomain.BaseDirectory + "AllSettings.set"))
             {
-                XmlDocument xDowork = new XmlDocument();
-                xDowork.Load(AppDomain.CurrentDomain.BaseDirectory + "AllSettings.set");
+                XmlDocument xSettings = new XmlDocument();
+                xSettings.Load(AppDomain.CurrentDomain.BaseDirectory + "AllSettings.set");
 
-                XmlNode backColorNode = xDowork.SelectSingleNode("descendant::backColor");
+                XmlNode backColorNode = xSettings.SelectSingleNode("descendant::backColor");
                 if (backColorNode != null)
                 {
                     settingForm.NoteBackColor = Color.FromArgb(Int32.Parse(backColorNode.InnerText));
                 }
 
-                XmlNode fontColorNode = xDowork.SelectSingleNode("descendant::fontColor");
+                XmlNode fontColorNode = xSettings.SelectSingleNode("descendant::fontColor");
                 if (fontColorNode != null)
                 {
                     settingForm.FontColor = Color.FromArgb(Int32.Parse(fontColorNode.InnerText));
@@ -424,17 +424,17 @@ namespace Note
                 string fontName = "";
                 float fontSize = 8;
                 FontStyle fontstyle = new FontStyle();
-                XmlNode fontNameNode = xDowork.SelectSingleNode("descendant::fontName");
+                XmlNode fontNameNode = xSettings.SelectSingleNode("descendant::fontName");
                 if (fontNameNode != null)
                 {
                     fontName = fontNameNode.InnerText;
                 }
-                XmlNode fontSizeNode = xDowork.SelectSingleNode("descendant::fontSize");
+                XmlNode fontSizeNode = xSettings.SelectSingleNode("descendant::fontSize");
                 if (fontSizeNode != null)
                 {
                     fontSize = Single.Parse(fontSizeNode.InnerText);
                 }
-                XmlNode fontStyleNode = xDowork.SelectSingleNode("descendant::fontStyle");
+                XmlNode fontStyleNode = xSettings.SelectSingleNode("descendant::fontStyle");
                 if (fontStyleNode != null)
                 {
                     fontstyle = (FontStyle)FontStyle.Parse(typeof(FontStyle), fontStyleNode.InnerText, false);
@@ -442,7 +442,7 @@ namespace Note
                 f = new Font(fontName, fontSize, fontstyle);
                 settingForm.NoteFont = f;
 
-                XmlNode tranNode = xDowork.SelectSingleNode("descendant::trans");
+                XmlNode tranNode = xSettings.SelectSingleNode("descendant::trans");
                 if (tranNode != null)
                 {
                     settingForm.Transparecy = Double.Parse(tranNode.InnerText);
@@ -451,30 +451,30 @@ namespace Note
             settingForm.StartPosition = FormStartPosition.CenterScreen;
             if (settingForm.ShowDialog(this) == DialogResult.OK)
             {
-                XmlDocument xDowork = new XmlDocument();
-                XmlElement settingsElem = xDowork.CreateElement("settings");
-                XmlElement backColorElem = xDowork.CreateElement("backColor");
+                XmlDocument xSettings = new XmlDocument();
+                XmlElement settingsElem = xSettings.CreateElement("settings");
+                XmlElement backColorElem = xSettings.CreateElement("backColor");
                 backColorElem.InnerText = settingForm.NoteBackColor.ToArgb().ToString();
                 settingsElem.AppendChild(backColorElem);
-                XmlElement fontColorElem = xDowork.CreateElement("fontColor");
+                XmlElement fontColorElem = xSettings.CreateElement("fontColor");
                 fontColorElem.InnerText = settingForm.FontColor.ToArgb().ToString();
                 settingsElem.AppendChild(fontColorElem);
-                XmlElement fontNameElem = xDowork.CreateElement("fontName");
+                XmlElement fontNameElem = xSettings.CreateElement("fontName");
                 fontNameElem.InnerText = settingForm.NoteFont.Name;
                 settingsElem.AppendChild(fontNameElem);
-                XmlElement fontSizeElem = xDowork.CreateElement("fontSize");
+                XmlElement fontSizeElem = xSettings.CreateElement("fontSize");
                 fontSizeElem.InnerText = settingForm.NoteFont.Size.ToString();
                 settingsElem.AppendChild(fontSizeElem);
-                XmlElement fontStyleElem = xDowork.CreateElement("fontStyle");
+                XmlElement fontStyleElem = xSettings.CreateElement("fontStyle");
                 fontStyleElem.InnerText = settingForm.NoteFont.Style.ToString();
                 settingsElem.AppendChild(fontStyleElem);
-                XmlElement transElem = xDowork.CreateElement("trans");
+                XmlElement transElem = xSettings.CreateElement("trans");
                 transElem.InnerText = settingForm.Transparecy.ToString();
                 settingsElem.AppendChild(transElem);
-                xDowork.AppendChild(settingsElem);
-                xDowork.Save(AppDomain.CurrentDomain.BaseDirectory + "AllSettings.set");
+                xSettings.AppendChild(settingsElem);
+                xSettings.Save(AppDomain.CurrentDomain.BaseDirectory + "AllSettings.set");
 
-                resetSettings = xDowork.SelectSingleNode("descendant::settings");
+                resetSettings = xSettings.SelectSingleNode("descendant::settings");
                 DialogResult applyAll = MessageBox.Show(this,"Apply to open notes also.","Settings",MessageBoxButtons.YesNo,MessageBoxIcon.Question,MessageBoxDefaultButton.Button2);
                 if (applyAll == DialogResult.Yes)
                 {
