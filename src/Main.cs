@@ -337,7 +337,6 @@ namespace Note
             }
 
             int screenWidth = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Width;
-            int screenHeight = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Height;
             if (taskslist.Left + taskslist.Width > screenWidth)
             {
                 taskslist.Left = screenWidth - taskslist.Width;
@@ -371,7 +370,6 @@ namespace Note
             }
 
             int screenWidth = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Width;
-            int screenHeight = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Height;
             if (taskslist.Left + taskslist.Width > screenWidth)
             {
                 taskslist.Left = screenWidth - taskslist.Width;
