@@ -65,8 +65,7 @@ namespace Note
                 contentElem.InnerText = DateTime.Now.ToString("MMM-dd HH:mm") + Environment.NewLine;
                 noteElem.AppendChild(contentElem);
                 XmlElement guidElem = xNotes.CreateElement("noteID");
-                string guid = System.Guid.NewGuid().ToString();
-                guidElem.InnerText = guid;
+                guidElem.InnerText = Guid.NewGuid().ToString();
                 noteElem.AppendChild(guidElem);
                 XmlElement doneElem = xNotes.CreateElement("done");
                 doneElem.InnerText = "false";
