@@ -31,7 +31,7 @@ namespace Note
             this.mnuAbout = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
             this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
-            this.lblote = new System.Windows.Forms.Label();
+            this.lblCaption = new System.Windows.Forms.Label();
             this.QCNoteSystemTray = new System.Windows.Forms.NotifyIcon(this.components);
             this.mnuMenu.SuspendLayout();
             this.SuspendLayout();
@@ -145,24 +145,24 @@ namespace Note
             this.mnuExit.Text = "Exit";
             this.mnuExit.Click += new System.EventHandler(this.mnuExit_Click);
             // 
-            // lblote
+            // lblCaption
             // 
-            this.lblote.BackColor = System.Drawing.Color.White;
-            this.lblote.ContextMenuStrip = this.mnuMenu;
-            this.lblote.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.lblote.Font = new System.Drawing.Font("Tahoma", 8F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblote.ForeColor = System.Drawing.Color.DarkRed;
-            this.lblote.Location = new System.Drawing.Point(0, 43);
-            this.lblote.Name = "lblote";
-            this.lblote.Size = new System.Drawing.Size(56, 16);
-            this.lblote.TabIndex = 1;
-            this.lblote.Text = "Note";
-            this.lblote.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.lblote.DoubleClick += new System.EventHandler(this.lblNote_DoubleClick);
-            this.lblote.MouseMove += new System.Windows.Forms.MouseEventHandler(this.FormMouseMove);
-            this.lblote.MouseDown += new System.Windows.Forms.MouseEventHandler(this.FormMouseDown);
-            this.lblote.MouseHover += new System.EventHandler(this.lblNote_MouseHover);
-            this.lblote.MouseUp += new System.Windows.Forms.MouseEventHandler(this.FormMouseUp);
+            this.lblCaption.BackColor = System.Drawing.Color.White;
+            this.lblCaption.ContextMenuStrip = this.mnuMenu;
+            this.lblCaption.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lblCaption.Font = new System.Drawing.Font("Tahoma", 8F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblCaption.ForeColor = System.Drawing.Color.DarkRed;
+            this.lblCaption.Location = new System.Drawing.Point(0, 43);
+            this.lblCaption.Name = "lblCaption";
+            this.lblCaption.Size = new System.Drawing.Size(56, 16);
+            this.lblCaption.TabIndex = 1;
+            this.lblCaption.Text = "Note";
+            this.lblCaption.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.lblCaption.DoubleClick += new System.EventHandler(this.lblNote_DoubleClick);
+            this.lblCaption.MouseMove += new System.Windows.Forms.MouseEventHandler(this.FormMouseMove);
+            this.lblCaption.MouseDown += new System.Windows.Forms.MouseEventHandler(this.FormMouseDown);
+            this.lblCaption.MouseHover += new System.EventHandler(this.lblNote_MouseHover);
+            this.lblCaption.MouseUp += new System.Windows.Forms.MouseEventHandler(this.FormMouseUp);
             // 
             // QCNoteSystemTray
             // 
@@ -179,7 +179,7 @@ namespace Note
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(56, 59);
             this.ControlBox = false;
-            this.Controls.Add(this.lblote);
+            this.Controls.Add(this.lblCaption);
             this.Controls.Add(this.lblNote);
             this.Font = new System.Drawing.Font("Tahoma", 30F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
@@ -197,7 +197,7 @@ namespace Note
         #endregion
 
         private System.Windows.Forms.Label lblNote;
-        private System.Windows.Forms.Label lblote;
+        private System.Windows.Forms.Label lblCaption;
         private System.Windows.Forms.ContextMenuStrip mnuMenu;
         private System.Windows.Forms.ToolStripMenuItem mnuExit;
         private System.Windows.Forms.ToolStripMenuItem mnuMini;
