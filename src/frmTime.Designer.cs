@@ -27,7 +27,7 @@ namespace Note {
             this.dtpTime = new System.Windows.Forms.DateTimePicker();
             this.btnOk = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
-            this.font = new System.Windows.Forms.FontDialog();
+            this.fontDialog = new System.Windows.Forms.FontDialog();
             this.gbxReminder = new System.Windows.Forms.GroupBox();
             this.ckRemindMe = new System.Windows.Forms.CheckBox();
             this.gbxAppereance = new System.Windows.Forms.GroupBox();
@@ -42,7 +42,7 @@ namespace Note {
             this.lblSize = new System.Windows.Forms.Label();
             this.lblFontName = new System.Windows.Forms.Label();
             this.ckTop = new System.Windows.Forms.CheckBox();
-            this.color = new System.Windows.Forms.ColorDialog();
+            this.colorDialog = new System.Windows.Forms.ColorDialog();
             this.gbxReminder.SuspendLayout();
             this.gbxAppereance.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.trackTrans)).BeginInit();
@@ -90,9 +90,9 @@ namespace Note {
             this.btnCancel.Text = "Cancel";
             this.btnCancel.UseVisualStyleBackColor = true;
             // 
-            // font
+            // fontDialog
             // 
-            this.font.ShowColor = true;
+            this.fontDialog.ShowColor = true;
             // 
             // gbxReminder
             // 
@@ -273,7 +273,7 @@ namespace Note {
         private System.Windows.Forms.DateTimePicker dtpTime;
         private System.Windows.Forms.Button btnOk;
         private System.Windows.Forms.Button btnCancel;
-        private System.Windows.Forms.FontDialog font;
+        private System.Windows.Forms.FontDialog fontDialog;
         private System.Windows.Forms.GroupBox gbxReminder;
         private System.Windows.Forms.GroupBox gbxAppereance;
         private System.Windows.Forms.Label label1;
@@ -287,7 +287,7 @@ namespace Note {
         private System.Windows.Forms.Label lblStyle;
         private System.Windows.Forms.Label lblSize;
         private System.Windows.Forms.CheckBox ckTop;
-        private System.Windows.Forms.ColorDialog color;
+        private System.Windows.Forms.ColorDialog colorDialog;
         private System.Windows.Forms.CheckBox ckRemindMe;
     }
 }

@@ -24,7 +24,7 @@ namespace Note {
         /// </summary>
         private void btnOk_Click(object sender, EventArgs e) {
             cFontColor = lblFontColor.ForeColor;
-            selectedfont = font.Font;
+            selectedfont = fontDialog.Font;
             dblTransparecy = trackTrans.Value;
             dtDate = dtpDate.Value;
             dtTime = dtpTime.Value;
@@ -41,17 +41,17 @@ namespace Note {
         }
 
         private void btnBackColor_Click(object sender, EventArgs e) {
-            if (color.ShowDialog() == DialogResult.OK) {
-                btnBackColor.BackColor = color.Color;
+            if (colorDialog.ShowDialog() == DialogResult.OK) {
+                btnBackColor.BackColor = colorDialog.Color;
             }
         }
         private void btnFont_Click(object sender, EventArgs e) {
 
-            if (font.ShowDialog() == DialogResult.OK) {
-                lblFontColor.ForeColor = font.Color;
-                lblFontName.Text = font.Font.Name;
-                lblSize.Text = font.Font.Size.ToString();
-                lblStyle.Text = font.Font.Style.ToString();
+            if (fontDialog.ShowDialog() == DialogResult.OK) {
+                lblFontColor.ForeColor = fontDialog.Color;
+                lblFontName.Text = fontDialog.Font.Name;
+                lblSize.Text = fontDialog.Font.Size.ToString();
+                lblStyle.Text = fontDialog.Font.Style.ToString();
             }
         }
 
@@ -117,8 +117,8 @@ namespace Note {
             if (selectedfont == null)
                 selectedfont = this.Font;
             // Ok takes the font dialog's font, and Select Font its colour, so it starts from the caller's.
-            font.Font = selectedfont;
-            font.Color = cFontColor;
+            fontDialog.Font = selectedfont;
+            fontDialog.Color = cFontColor;
             lblFontName.Text = selectedfont.Name;
             lblSize.Text = selectedfont.Size.ToString();
             lblStyle.Text = selectedfont.Style.ToString();
